@@ -3,6 +3,7 @@
  * its Tag from the launcher's folder, and the bottom bar opens the resource pages in the browser.
  */
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -45,14 +46,21 @@ namespace DotNetBarExplorer
 
 		/// <summary>
 		/// Opens a web page in the user's browser. Mono on Linux does not hand an address to the
-		/// browser itself, so xdg-open gets it there.
+		/// browser itself, so xdg-open gets it there. Where nothing can open it, a message says so.
 		/// </summary>
 		private static void OpenPage(string url)
 		{
-			if (Environment.OSVersion.Platform == PlatformID.Unix)
-				Process.Start("xdg-open", url);
-			else
-				Process.Start(url);
+			try
+			{
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+					Process.Start("xdg-open", url);
+				else
+					Process.Start(url);
+			}
+			catch (Win32Exception)
+			{
+				MessageBox.Show("No browser could be started to open " + url + ".", "Page not opened", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
 		}
 
 		private void buttonMovies_Click(object sender, EventArgs e)

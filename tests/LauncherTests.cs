@@ -61,6 +61,32 @@ namespace LauncherTests
 			return Find<TabControl>(form, c => true).Tabs.Single(t => t.AttachedControl.Visible).Text;
 		}
 
+		/// <summary>
+		/// Runs the click on the launcher and returns the text, holding the given part, of the
+		/// message box with the given title that the click brings up.
+		/// </summary>
+		private static string MessageShownBy(string title, string part, Action<Form> click)
+		{
+			string message = null;
+			RunLauncher(form =>
+			{
+				EventHandler idle = null;
+				idle = (sender, e) =>
+				{
+					Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+					if (box == null)
+						return;
+					Application.Idle -= idle;
+					message = box.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+						.Select(f => f.GetValue(box) as string).FirstOrDefault(s => s != null && s.Contains(part));
+					box.Close();
+				};
+				Application.Idle += idle;
+				click(form);
+			});
+			return message;
+		}
+
 		private static string WaitForFile(string path)
 		{
 			for (int i = 0; i < 100 && !File.Exists(path); i++)
@@ -123,23 +149,8 @@ namespace LauncherTests
 		[Fact]
 		public void MissingSampleGivesAMessageThatNamesIt()
 		{
-			string message = null;
-			RunLauncher(form =>
-			{
-				EventHandler idle = null;
-				idle = (sender, e) =>
-				{
-					Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Sample not found");
-					if (box == null)
-						return;
-					Application.Idle -= idle;
-					message = box.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-						.Select(f => f.GetValue(box) as string).FirstOrDefault(s => s != null && s.Contains(".exe"));
-					box.Close();
-				};
-				Application.Idle += idle;
-				Find<ButtonX>(form, b => (string)b.Tag == "RibbonMerge.exe").PerformClick();
-			});
+			string message = MessageShownBy("Sample not found", ".exe",
+				form => Find<ButtonX>(form, b => (string)b.Tag == "RibbonMerge.exe").PerformClick());
 			Assert.Contains("RibbonMerge.exe", message);
 		}
 
@@ -163,6 +174,13 @@ namespace LauncherTests
 				string[] addresses = File.ReadAllLines(record);
 				Assert.Equal(5, addresses.Distinct().Count());
 				Assert.All(addresses, a => Assert.StartsWith("https://", a));
+
+				// With no browser opener on the machine, a message names the page and the launcher stays.
+				File.Delete(Path.Combine(bin, "xdg-open"));
+				Environment.SetEnvironmentVariable("PATH", bin);
+				string message = MessageShownBy("Page not opened", "https://",
+					form => Find<Bar>(form, c => true).Controls.OfType<RadioButton>().First().PerformClick());
+				Assert.Contains(addresses[0], message);
 			}
 			finally
 			{
